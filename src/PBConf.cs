@@ -682,9 +682,9 @@ namespace config
             get { return _bossConf; }
         }
 
-        private readonly global::System.Collections.Generic.List<PBBossRankRewardConf> _bossRankConf = new global::System.Collections.Generic.List<PBBossRankRewardConf>();
+        private readonly global::System.Collections.Generic.List<PBAllianceBossRankConf> _bossRankConf = new global::System.Collections.Generic.List<PBAllianceBossRankConf>();
         [global::ProtoBuf.ProtoMember(80, Name = @"bossRankConf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<PBBossRankRewardConf> bossRankConf
+        public global::System.Collections.Generic.List<PBAllianceBossRankConf> bossRankConf
         {
             get { return _bossRankConf; }
         }
@@ -796,12 +796,12 @@ namespace config
         }
 
         /// <summary>
-        /// This shares PBBossRankRewardConf with bossRankConf, but under field 96 instead of 80.
+        /// This shares PBAllianceBossRankConf with bossRankConf, but under field 96 instead of 80.
         /// The two reward tables stay separate on the wire and in memory.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<PBBossRankRewardConf> _allianceBossRankConf = new global::System.Collections.Generic.List<PBBossRankRewardConf>();
+        private readonly global::System.Collections.Generic.List<PBAllianceBossRankConf> _allianceBossRankConf = new global::System.Collections.Generic.List<PBAllianceBossRankConf>();
         [global::ProtoBuf.ProtoMember(96, Name = @"allianceBossRankConf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<PBBossRankRewardConf> allianceBossRankConf
+        public global::System.Collections.Generic.List<PBAllianceBossRankConf> allianceBossRankConf
         {
             get { return _allianceBossRankConf; }
         }

@@ -71,10 +71,10 @@ namespace config.Tests
 
             foreach (var type in messages)
             {
-                var empty = Write(Activator.CreateInstance(type));
+                var empty = Wire.Write(Activator.CreateInstance(type));
                 var read = RuntimeTypeModel.Default.Deserialize(new MemoryStream(empty.Concat(unknown).ToArray()), null, type);
 
-                Assert.Equal(empty.Concat(unknown), Write(read));
+                Assert.Equal(empty.Concat(unknown), Wire.Write(read));
             }
         }
 
@@ -91,13 +91,6 @@ namespace config.Tests
 
             Assert.Equal(2, conf.version);
             Assert.Equal(new[] { 1, 2 }, conf.formationConf.ConvertAll(f => f.gid));
-        }
-
-        static byte[] Write(object message)
-        {
-            var stream = new MemoryStream();
-            RuntimeTypeModel.Default.Serialize(stream, message);
-            return stream.ToArray();
         }
     }
 }

@@ -81,7 +81,7 @@ namespace config{
 			get { return _nameId != null; }
 			// Turning this on for an unset name stores an empty string, so an empty field 2 is
 			// then written. Turning it off drops the text entirely.
-			set { if (value == (_nameId == null)) _nameId = value ? this.nameId : (string)null; }
+			set { if (value == (_nameId == null)) _nameId = value ? this.nameId : null; }
 		}
 
 		private bool ShouldSerializenameId() { return nameIdSpecified; }
@@ -103,7 +103,7 @@ namespace config{
 		public bool iconSpecified
 		{
 			get { return _icon != null; }
-			set { if (value == (_icon == null)) _icon = value ? this.icon : (string)null; }
+			set { if (value == (_icon == null)) _icon = value ? this.icon : null; }
 		}
 
 		private bool ShouldSerializeicon() { return iconSpecified; }
@@ -213,7 +213,7 @@ namespace config{
 		public bool effectNameSpecified
 		{
 			get { return _effectName != null; }
-			set { if (value == (_effectName == null)) _effectName = value ? this.effectName : (string)null; }
+			set { if (value == (_effectName == null)) _effectName = value ? this.effectName : null; }
 		}
 
 		private bool ShouldSerializeeffectName() { return effectNameSpecified; }
@@ -304,7 +304,7 @@ namespace config{
 		public bool showStringIDSpecified
 		{
 			get { return _showStringID != null; }
-			set { if (value == (_showStringID == null)) _showStringID = value ? this.showStringID : (string)null; }
+			set { if (value == (_showStringID == null)) _showStringID = value ? this.showStringID : null; }
 		}
 
 		private bool ShouldSerializeshowStringID() { return showStringIDSpecified; }
@@ -492,7 +492,7 @@ namespace config{
 		public bool attrTypeSpecified
 		{
 			get { return _attrType != null; }
-			set { if (value == (_attrType == null)) _attrType = value ? this.attrType : (string)null; }
+			set { if (value == (_attrType == null)) _attrType = value ? this.attrType : null; }
 		}
 
 		private bool ShouldSerializeattrType() { return attrTypeSpecified; }

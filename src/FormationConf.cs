@@ -54,7 +54,7 @@ namespace config
     public bool nameIdSpecified
     {
       get { return _nameId != null; }
-      set { if (value == (_nameId == null)) _nameId = value ? this.nameId : (string)null; }
+      set { if (value == (_nameId == null)) _nameId = value ? this.nameId : null; }
     }
 
     private bool ShouldSerializenameId() { return nameIdSpecified; }
@@ -109,7 +109,7 @@ namespace config
     public bool iconSpecified
     {
       get { return _icon != null; }
-      set { if (value == (_icon == null)) _icon = value ? this.icon : (string)null; }
+      set { if (value == (_icon == null)) _icon = value ? this.icon : null; }
     }
 
     private bool ShouldSerializeicon() { return iconSpecified; }
@@ -128,7 +128,7 @@ namespace config
     public bool descIdSpecified
     {
       get { return _descId != null; }
-      set { if (value == (_descId == null)) _descId = value ? this.descId : (string)null; }
+      set { if (value == (_descId == null)) _descId = value ? this.descId : null; }
     }
     private bool ShouldSerializedescId() { return descIdSpecified; }
     private void ResetdescId() { descIdSpecified = false; }

@@ -55,7 +55,7 @@ namespace config
     public string nameId { get { return _nameId ?? ""; } set { _nameId = value; } }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
-    public bool nameIdSpecified { get { return _nameId != null; } set { if (value == (_nameId == null)) _nameId = value ? this.nameId : (string)null; } }
+    public bool nameIdSpecified { get { return _nameId != null; } set { if (value == (_nameId == null)) _nameId = value ? this.nameId : null; } }
     private bool ShouldSerializenameId() { return nameIdSpecified; }
     private void ResetnameId() { nameIdSpecified = false; }
 
@@ -125,7 +125,7 @@ namespace config
     public string targetDescId { get { return _targetDescId ?? ""; } set { _targetDescId = value; } }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
-    public bool targetDescIdSpecified { get { return _targetDescId != null; } set { if (value == (_targetDescId == null)) _targetDescId = value ? this.targetDescId : (string)null; } }
+    public bool targetDescIdSpecified { get { return _targetDescId != null; } set { if (value == (_targetDescId == null)) _targetDescId = value ? this.targetDescId : null; } }
     private bool ShouldSerializetargetDescId() { return targetDescIdSpecified; }
     private void ResettargetDescId() { targetDescIdSpecified = false; }
 
@@ -133,7 +133,7 @@ namespace config
     public string icon { get { return _icon ?? ""; } set { _icon = value; } }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
-    public bool iconSpecified { get { return _icon != null; } set { if (value == (_icon == null)) _icon = value ? this.icon : (string)null; } }
+    public bool iconSpecified { get { return _icon != null; } set { if (value == (_icon == null)) _icon = value ? this.icon : null; } }
     private bool ShouldSerializeicon() { return iconSpecified; }
     private void Reseticon() { iconSpecified = false; }
 

@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using ProtoBuf;
 using Xunit;
 
 namespace config.Tests
